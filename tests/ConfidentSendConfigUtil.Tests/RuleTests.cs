@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using RenvaBex;
 using Xunit;
 
 namespace RenvaBex.Tests

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using RenvaBex;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,7 +54,7 @@ namespace RenvaBex.Tests
             return form;
         }
 
-        internal static T Find<T>(Form form, String name) where T : Control
+        private static T Find<T>(Form form, String name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
         }
@@ -147,6 +146,7 @@ namespace RenvaBex.Tests
             FiltersTreeView tree = Find<FiltersTreeView>(form, "AFiltersTreeView");
 
             Assert.Equal("ConfidentSend Configuration", form.Text);
+            Assert.Equal(new[] { "Hidden Data Removal", "Content Warning", "Whitelists", "Advanced" }, Find<TabControl>(form, "tabControl3").TabPages.Cast<TabPage>().Select(p => p.Text));
             Assert.Equal(new[] { "Microsoft Word Document (.docx;.docm)", "Microsoft Excel Workbook (.xlsx;.xlsm)", "Microsoft PowerPoint Presentation (.pptx;.pptm;.ppsx)", "PDF Document (.pdf)", "JPEG Image (.jpeg;.jpg)" }, Texts(tree.Nodes));
             for (int i = 0; i < 3; i++)
             {
