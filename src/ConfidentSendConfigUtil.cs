@@ -98,13 +98,14 @@ namespace RenvaBex
         private void LoadFrom(String path)
         {
             ConfidentSendConfig config = new ConfidentSendConfig();
-            // A missing or unreadable file is ignored, and the dialog then shows whatever values
-            // the config object holds.
+            // A missing or unreadable settings file is ignored at start, and the dialog then shows
+            // whatever values the config object holds. An Import that fails reaches its caller
+            // before any control changes.
             try
             {
                 config.Load(path);
             }
-            catch (Exception)
+            catch (Exception) when (path == _ConfigFilePath)
             {
             }
 
@@ -263,19 +264,22 @@ namespace RenvaBex
             // save Microsoft Office auto metadata addition removal option
             config.AutoMSOfficeMetadataRemoval = TurnOnMSOfficeAutoMetadataRemovalCheckBox.Checked;
 
-            // Exceptions from Save propagate to the caller. OK swallows them, while Export catches
-            // and discards them.
+            // Exceptions from Save propagate to the caller. OK and Export show them.
             config.Save(path);
         }
 
         private void OKBtn_Click(object sender, EventArgs e)
         {
-            // A failed save is ignored, and the dialog still closes with DialogResult.OK.
+            // A failed save is shown, and the dialog stays open.
             try
             {
                 SaveTo(_ConfigFilePath);
             }
-            catch (Exception){}
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -361,6 +365,7 @@ namespace RenvaBex
             }
             catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -378,27 +383,30 @@ namespace RenvaBex
                 else
                 {
                     // Import replaces every control, including the two metadata preservation
-                    // lists. Errors from Load are already swallowed inside LoadFrom.
+                    // lists. A file that cannot be loaded changes none of them.
                     LoadFrom(dialog.FileName);
                 }
             }
             catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         private void AddSensitiveExpressionButton_Click(object sender, EventArgs e)
         {
-            ExpressionEditorDialog dialog = new ExpressionEditorDialog();
-            if (dialog.ShowDialog() != DialogResult.OK)
+            using (ExpressionEditorDialog dialog = new ExpressionEditorDialog())
             {
-                return;
-            }
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
 
-            ListViewItem item = this.SensitiveExpressionChecksListView.Items.Add(dialog.ExpressionName);
-            // New expressions start out enabled.
-            item.Checked = true;
-            item.SubItems.Add(dialog.Expression);
+                ListViewItem item = this.SensitiveExpressionChecksListView.Items.Add(dialog.ExpressionName);
+                // New expressions start out enabled.
+                item.Checked = true;
+                item.SubItems.Add(dialog.Expression);
+            }
         }
 
         private void RemoveSensitiveExpressionButton_Click(object sender, EventArgs e)
@@ -415,16 +423,18 @@ namespace RenvaBex
             // unchanged.
             foreach (ListViewItem i in this.SensitiveExpressionChecksListView.SelectedItems)
             {
-                ExpressionEditorDialog dialog = new ExpressionEditorDialog();
-                dialog.ExpressionName = i.Text;
-                dialog.Expression = i.SubItems[1].Text;
-                if (dialog.ShowDialog() != DialogResult.OK)
+                using (ExpressionEditorDialog dialog = new ExpressionEditorDialog())
                 {
-                    return;
-                }
+                    dialog.ExpressionName = i.Text;
+                    dialog.Expression = i.SubItems[1].Text;
+                    if (dialog.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
 
-                i.Text = dialog.ExpressionName;
-                i.SubItems[1].Text = dialog.Expression;
+                    i.Text = dialog.ExpressionName;
+                    i.SubItems[1].Text = dialog.Expression;
+                }
                 break;
             }
         }

@@ -91,13 +91,13 @@ namespace RenvaBex.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
         }
 
-        /// <summary>Answers the next modal dialog of type T once it is shown.</summary>
-        private static void Answer<T>(Action<T> answer) where T : Form
+        /// <summary>Answers the next modal dialog of type T, with the caption if given, once it is shown.</summary>
+        private static void Answer<T>(Action<T> answer, String caption = null) where T : Form
         {
             EventHandler idle = null;
             idle = (sender, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal && (caption == null || f.Text == caption));
                 if (dialog != null)
                 {
                     Application.Idle -= idle;
@@ -117,11 +117,26 @@ namespace RenvaBex.Tests
             });
         }
 
-        /// <summary>Export and Import stand in for their file dialogs by calling these.</summary>
-        private static void Call(Form form, String method, String path)
+        /// <summary>Types the path into the next file dialog and clicks its button.</summary>
+        private static void AnswerFile(String path, String button)
         {
-            typeof(ConfidentSendConfigUtil).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { path });
+            Answer<Form>(dialog =>
+            {
+                dialog.ActiveControl.Text = path;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            }, button == "Save" ? "Save As" : "Open");
+        }
+
+        /// <summary>Gathers the errors that the window shows, closing each message box.</summary>
+        private static List<String> AnswerErrors(Form form)
+        {
+            List<String> errors = new List<String>();
+            Answer<Form>(message =>
+            {
+                errors.Add(message.Text);
+                message.Close();
+            }, form.Text);
+            return errors;
         }
 
         private static String[] Texts(TreeNodeCollection nodes)
@@ -358,10 +373,18 @@ namespace RenvaBex.Tests
             form = Open();
             Assert.True(Find<CheckBox>(form, "ExpandedCheckBox").Checked);
             Assert.False(Find<CheckBox>(form, "ShowFailedPurificationWarningCheckBox").Checked);
+
+            Directory.Delete(Path.Combine(_appData, "RenvaBex"), true);
+            File.WriteAllText(Path.Combine(_appData, "RenvaBex"), "not a folder");
+            List<String> errors = AnswerErrors(form);
+            Click(form, "OKBtn");
+            Assert.Single(errors);
+            Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            Assert.True(form.Visible);
         }
 
         [Fact]
-        public void ImportBringsBackAnExportAndShowsDefaultsForOtherFiles()
+        public void ImportBringsBackAnExportAndErrorsAreShown()
         {
             String exported = Path.Combine(_appData, "settings.csc");
             ConfidentSendConfigUtil form = Open();
@@ -371,10 +394,16 @@ namespace RenvaBex.Tests
             AnswerExpression("Secret", "secret", "OKBtn");
             Click(form, "AddSensitiveExpressionButton");
             Check(form, "AttachmentsCheckBox", false);
-            Call(form, "SaveTo", exported);
+            AnswerFile(exported, "Save");
+            Click(form, "ExportBtn");
+            List<String> errors = AnswerErrors(form);
+            AnswerFile("/proc/settings.csc", "Save");
+            Click(form, "ExportBtn");
+            Assert.Single(errors);
 
             form = Open();
-            Call(form, "LoadFrom", exported);
+            AnswerFile(exported, "Open");
+            Click(form, "ImportBtn");
             Assert.True(Find<RadioButton>(form, "AutoRadioButton").Checked);
             Assert.True(Find<FiltersTreeView>(form, "AFiltersTreeView").Enabled);
             Assert.Equal(new[] { "Word.Comments" }, Find<FiltersTreeView>(form, "AFiltersTreeView").GetCheckedNodesTags().Select(t => t.Type));
@@ -383,12 +412,12 @@ namespace RenvaBex.Tests
             Assert.False(Find<CheckBox>(form, "AttachmentsCheckBox").Checked);
 
             File.WriteAllText(exported, "not a settings file");
-            Call(form, "LoadFrom", exported);
-            Assert.True(Find<RadioButton>(form, "PromptRadioButton").Checked);
-            Assert.Empty(Find<FiltersTreeView>(form, "AFiltersTreeView").GetCheckedNodesTags());
-            Assert.Empty(Find<ListView>(form, "HiddenDataRemovalWhiteListView").Items);
-            Assert.Empty(Find<ListView>(form, "SensitiveExpressionChecksListView").Items);
-            Assert.True(Find<CheckBox>(form, "AttachmentsCheckBox").Checked);
+            errors = AnswerErrors(form);
+            AnswerFile(exported, "Open");
+            Click(form, "ImportBtn");
+            Assert.Single(errors);
+            Assert.True(Find<RadioButton>(form, "AutoRadioButton").Checked);
+            Assert.Equal(new[] { "example@domain.com" }, Texts(Find<ListView>(form, "HiddenDataRemovalWhiteListView")));
         }
     }
 }
