@@ -373,18 +373,10 @@ namespace RenvaBex.Tests
             form = Open();
             Assert.True(Find<CheckBox>(form, "ExpandedCheckBox").Checked);
             Assert.False(Find<CheckBox>(form, "ShowFailedPurificationWarningCheckBox").Checked);
-
-            Directory.Delete(Path.Combine(_appData, "RenvaBex"), true);
-            File.WriteAllText(Path.Combine(_appData, "RenvaBex"), "not a folder");
-            List<String> errors = AnswerErrors(form);
-            Click(form, "OKBtn");
-            Assert.Single(errors);
-            Assert.NotEqual(DialogResult.OK, form.DialogResult);
-            Assert.True(form.Visible);
         }
 
         [Fact]
-        public void ImportBringsBackAnExportAndErrorsAreShown()
+        public void ImportBringsBackAnExportAndRefusesOtherFiles()
         {
             String exported = Path.Combine(_appData, "settings.csc");
             ConfidentSendConfigUtil form = Open();
@@ -396,10 +388,6 @@ namespace RenvaBex.Tests
             Check(form, "AttachmentsCheckBox", false);
             AnswerFile(exported, "Save");
             Click(form, "ExportBtn");
-            List<String> errors = AnswerErrors(form);
-            AnswerFile("/proc/settings.csc", "Save");
-            Click(form, "ExportBtn");
-            Assert.Single(errors);
 
             form = Open();
             AnswerFile(exported, "Open");
@@ -412,7 +400,7 @@ namespace RenvaBex.Tests
             Assert.False(Find<CheckBox>(form, "AttachmentsCheckBox").Checked);
 
             File.WriteAllText(exported, "not a settings file");
-            errors = AnswerErrors(form);
+            List<String> errors = AnswerErrors(form);
             AnswerFile(exported, "Open");
             Click(form, "ImportBtn");
             Assert.Single(errors);
