@@ -496,16 +496,15 @@ namespace RenvaBex
         {
 			// Both Configure links are wired to this handler, so the prompt-default link and the
 			// automatic link edit the same non-functional list.
-			MetadataPreservationConfigurationDialog _NonFunctionalMetadataPreservationElementsDialog = new MetadataPreservationConfigurationDialog();
-			_NonFunctionalMetadataPreservationElementsDialog.MetadataPreservationElements = this._NonFunctionalMetadataPreservationElements;
-			if (_NonFunctionalMetadataPreservationElementsDialog.ShowDialog() != DialogResult.OK)
+			MetadataPreservationConfigurationDialog dialog = new MetadataPreservationConfigurationDialog();
+			dialog.MetadataPreservationElements = this._NonFunctionalMetadataPreservationElements;
+			if (dialog.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
 
 			// Taken only on OK. Cancelling keeps the previous list reference.
-			this._NonFunctionalMetadataPreservationElements = _NonFunctionalMetadataPreservationElementsDialog.MetadataPreservationElements;
-			return;
+			this._NonFunctionalMetadataPreservationElements = dialog.MetadataPreservationElements;
         }
 
         private void PreserveNonFunctionalMetadataByDeafaultCheckBox_CheckedChanged(object sender, EventArgs e)
